@@ -3,13 +3,13 @@ using UnityEngine;
 
 public class gam_reInit : MonoBehaviour
 {
-    bool inco;
+    bool inCoroutine;
     /// <summary>
     /// Restarting cancels a pending run, so quick re-enables give one reInitialize.
     /// </summary>
     void OnEnable()
     {
-        if (inco)
+        if (inCoroutine)
             StopCoroutine("initt");
         
         StartCoroutine("initt");
@@ -18,10 +18,10 @@ public class gam_reInit : MonoBehaviour
 
     IEnumerator initt()
     {
-        inco = true;
+        inCoroutine = true;
         // Realtime, so a zero timeScale does not stall it.
         yield return new WaitForSecondsRealtime(0.5f);
         GameObject.Find("UnityIAP").GetComponent<IAP_gam>().reInitialize();
-        inco = false;
+        inCoroutine = false;
     }
 }
